@@ -1,5 +1,4 @@
 using System;
-using MosoteachCrawler;
 using Newtonsoft.Json;
 
 namespace MosoteachCrawler.Example

@@ -1,4 +1,3 @@
-using MosoteachCrawler;
 using Newtonsoft.Json;
 using Xunit;
 
